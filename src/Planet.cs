@@ -2,9 +2,9 @@ namespace vježba1Nasljeđivanje
 {
     class Planet:NebeskoTijelo
     {
-        public Planet(double BrzinaOkoOsi,double brzinaOkoSunca)
+        public Planet(double brzinaOkoOsi,double brzinaOkoSunca)
         {
-            this.BrzinaOkoOsi1 = BrzinaOkoOsi;
+            this.BrzinaOkoOsi1 = brzinaOkoOsi;
             this.BrzinaOkoSunca1 = brzinaOkoSunca;
         }
         /// <summary>

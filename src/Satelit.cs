@@ -6,9 +6,9 @@ namespace vježba1Nasljeđivanje
         /// Defines no Ispis override, so a satellite prints the inherited NebeskoTijelo
         /// description.
         /// </summary>
-        public Satelit(double BrzinaOkoOsi, double brzinaOkoSunca)
+        public Satelit(double brzinaOkoOsi, double brzinaOkoSunca)
         {
-            this.BrzinaOkoOsi1 = BrzinaOkoOsi;
+            this.BrzinaOkoOsi1 = brzinaOkoOsi;
             this.BrzinaOkoSunca1 = brzinaOkoSunca;
         }
     }
