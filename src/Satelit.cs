@@ -1,11 +1,11 @@
 namespace vježba1Nasljeđivanje
 {
+    /// <summary>
+    /// Defines no Ispis override, so a satellite prints the inherited NebeskoTijelo
+    /// description.
+    /// </summary>
     class Satelit:NebeskoTijelo
     {
-        /// <summary>
-        /// Defines no Ispis override, so a satellite prints the inherited NebeskoTijelo
-        /// description.
-        /// </summary>
         public Satelit(double brzinaOkoOsi, double brzinaOkoSunca)
         {
             this.BrzinaOkoOsi1 = brzinaOkoOsi;
